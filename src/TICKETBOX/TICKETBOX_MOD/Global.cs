@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TICKETBOX {
     public static class Global {
         public static System.Data.OleDb.OleDbConnection JobsDB;
-        public static string DataDir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\TICKETBOX\\";
+        public static string DataDir = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "TICKETBOX") + System.IO.Path.DirectorySeparatorChar;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         public static bool ConnectToDatabase(ref System.Data.OleDb.OleDbConnection dbconnection) {

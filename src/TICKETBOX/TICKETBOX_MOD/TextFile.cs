@@ -52,6 +52,7 @@ namespace TICKETBOX {
 
         public static void TextOut(string TextLine, string filepos, bool append = false) {
             StreamWriter writer = new StreamWriter(filepos, append);
+            writer.NewLine = "\r\n";
             writer.WriteLine(TextLine);
             writer.Close();
         }
