@@ -40,6 +40,10 @@ namespace TICKETBOX.Tests
 			}
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", folder);
+			// Mono's save dialog turns to the Desktop when the folder it last saved in is gone, and stops
+			// on a message where there is no Desktop: give it one in this folder.
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, "user-dirs.dirs"), "XDG_DESKTOP_DIR=\"" + folder + "\"\n");
 		}
 
 		protected FormTest()
