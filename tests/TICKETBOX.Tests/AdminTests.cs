@@ -94,7 +94,7 @@ namespace TICKETBOX.Tests
 			FormSETTINGS settings = OPENSETTINGS();
 			SELECTROW(settings, "DS", "salesID", DateTime.Now.ToString("yyyyMMdd"));
 			EXPORT(settings, "Button2", csv);
-			Assert.Equal(RECORDS(EVENTID + ".es"), File.ReadAllText(csv).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+			Assert.Equal(RECORDS(EVENTID + ".es"), RECORDS("sales.csv"));
 			Assert.Equal(new[] { csv, "1", "1", "0" }, new[] { TEXT(settings, "lbFN"), TEXT(settings, "lbTO"), TEXT(settings, "lbAD"), TEXT(settings, "lbAE") });
 			CLICK(settings, "btOK");
 
@@ -102,7 +102,7 @@ namespace TICKETBOX.Tests
 			CLICK(form, "btTAB");
 			SELECTROW(settings, "EV", "ID", EVENTID);
 			EXPORT(settings, "Button1", csv);
-			Assert.Equal(RECORDS(EVENTID + ".es"), File.ReadAllText(csv).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+			Assert.Equal(RECORDS(EVENTID + ".es"), RECORDS("sales.csv"));
 			Assert.Equal(new[] { "2", "1", "1" }, new[] { TEXT(settings, "lbTO"), TEXT(settings, "lbAD"), TEXT(settings, "lbAE") });
 			Assert.True(FIND<Panel>(settings, "pEXPORTRESULT").Visible);
 		}
