@@ -19,6 +19,10 @@ namespace TICKETBOX.Tests
 			Assert.Equal("$45.00", TEXT(form, "lbPRICE"));
 			Assert.Equal(Color.White, FIND<Label>(form, "lb1").ForeColor);
 			Assert.Equal(Color.Gray, FIND<Label>(form, "lb3").ForeColor);
+			// Each count stands at the left of its item's name, in the item's row.
+			TableLayoutPanel order = FIND<TableLayoutPanel>(form, "TableLayoutPanel3");
+			Assert.Equal(new TableLayoutPanelCellPosition(0, 1), order.GetPositionFromControl(FIND<Label>(form, "tot2")));
+			Assert.Equal(new TableLayoutPanelCellPosition(1, 1), order.GetPositionFromControl(FIND<Label>(form, "lb2")));
 
 			CLICK(form, "btCLEAR");
 			Assert.Equal("0", TEXT(form, "tot1"));
