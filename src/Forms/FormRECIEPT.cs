@@ -181,6 +181,7 @@ namespace TICKETBOX
             this.DG.Margin = new Padding(20, 5, 20, 5);
             this.DG.Name = "DG";
             this.DG.RowHeadersVisible = false;
+            this.DG.RowTemplate.Height = 28;
             this.DG.ScrollBars = ScrollBars.None;
             this.DG.SelectionMode = DataGridViewSelectionMode.CellSelect;
             this.DG.Size = new System.Drawing.Size(230, 84);

@@ -67,6 +67,7 @@ namespace TICKETBOX.Tests
 			Assert.Equal(DateTime.Now.ToString("dd MMM yyyy"), TEXT(settings, "lbDATE"));
 			Assert.Equal("TOTAL SALES", TEXT(settings, "lbEVENT"));
 			Assert.Equal(totals, TOTALS(settings));
+			Assert.True(INKED(FIND<DataGridView>(settings, "DG")));
 
 			SELECTROW(settings, "EV", "ID", EVENTID);
 			CLICK(settings, "btEVENTPRINT");

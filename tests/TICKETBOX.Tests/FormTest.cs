@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -172,6 +173,30 @@ namespace TICKETBOX.Tests
 		protected static void SELECTROW(FormSETTINGS settings, string grid, string column, string id)
 		{
 			FIND<DataGridView>(settings, grid).Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[column].Value == id).Selected = true;
+		}
+
+		// Whether the grid, drawn as it is shown and printed, has dark text inside a cell of its first row.
+		protected static bool INKED(DataGridView grid)
+		{
+			using (Bitmap picture = new Bitmap(grid.Width, grid.Height))
+			{
+				grid.DrawToBitmap(picture, new Rectangle(Point.Empty, grid.Size));
+				for (int column = 0; column < grid.ColumnCount; column++)
+				{
+					Rectangle cell = grid.GetCellDisplayRectangle(column, 0, true);
+					for (int x = cell.Left + 3; x < cell.Right - 3; x++)
+					{
+						for (int y = cell.Top + 3; y < cell.Bottom - 3; y++)
+						{
+							if (picture.GetPixel(x, y).GetBrightness() < 0.5f)
+							{
+								return true;
+							}
+						}
+					}
+				}
+				return false;
+			}
 		}
 
 		protected static string[] RECORDS(string file)

@@ -128,6 +128,7 @@ namespace TICKETBOX.Tests
 			Assert.Equal("SUMMER FAIR", TEXT(receipt, "lbEVENT"));
 			Assert.Equal("$40.00", TEXT(receipt, "lbPRICE"));
 			Assert.Equal(new[] { "2 ADULT", "1 PROGRAM" }, FIND<DataGridView>(receipt, "DG").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
+			Assert.True(INKED(FIND<DataGridView>(receipt, "DG")));
 		}
 	}
 }

@@ -144,6 +144,7 @@ namespace TICKETBOX
             this.EV.Name = "EV";
             this.EV.ReadOnly = true;
             this.EV.RowHeadersVisible = false;
+            this.EV.RowTemplate.Height = 30;
             this.EV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.EV.Size = new System.Drawing.Size(460, 452);
             this.EV.TabIndex = 20;
@@ -382,6 +383,7 @@ namespace TICKETBOX
             this.DS.Name = "DS";
             this.DS.ReadOnly = true;
             this.DS.RowHeadersVisible = false;
+            this.DS.RowTemplate.Height = 30;
             this.DS.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DS.Size = new System.Drawing.Size(340, 558);
             this.DS.TabIndex = 30;
@@ -458,6 +460,7 @@ namespace TICKETBOX
             this.DG.Location = new System.Drawing.Point(23, 2);
             this.DG.Name = "DG";
             this.DG.RowHeadersVisible = false;
+            this.DG.RowTemplate.Height = 24;
             this.DG.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.DG.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.DG.Size = new System.Drawing.Size(225, 164);
