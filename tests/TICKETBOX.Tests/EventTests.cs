@@ -51,6 +51,7 @@ namespace TICKETBOX.Tests
 			DataGridViewRow row = Assert.Single(FIND<DataGridView>(settings, "EV").Rows.Cast<DataGridViewRow>());
 			Assert.StartsWith("20270314", (string)row.Cells["ID"].Value);
 			Assert.Equal("14 Mar 2027", row.Cells["EventDate"].Value);
+			Assert.True(row.Cells["EventDate"].OwningColumn.Width >= TextRenderer.MeasureText("14 Mar 2027", row.Cells["EventDate"].InheritedStyle.Font).Width);
 			Assert.Equal("SPRING SHOW", row.Cells["EventName"].Value);
 		}
 

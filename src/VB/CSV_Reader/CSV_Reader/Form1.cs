@@ -78,6 +78,7 @@ namespace TICKETBOX
                 EV.Rows[EV.Rows.Count - 1].Cells["EventDate"].Value = TextFile.getvalue(txt, "EVENTDATE");
                 EV.Rows[EV.Rows.Count - 1].Cells["EventName"].Value = TextFile.getvalue(txt, "EVENTNAME");
             }
+            EV.AutoResizeColumn(EV.Columns["EventDate"].Index);
             EV.Sort(EV.Columns["ID"], ListSortDirection.Descending);
             EV.ClearSelection();
         }
@@ -256,6 +257,7 @@ namespace TICKETBOX
         private void PRINTTOTALS()
         {
             PanelRESULT.Visible = true;
+            PanelRESULT.Refresh();
             Application.DoEvents();
             PageSetupDialog1.Document = PrintDocument1;
             PageSetupDialog1.AllowPrinter = true;
