@@ -15,7 +15,7 @@ namespace TICKETBOX
 	public class Form1 : System.Windows.Forms.Form
 	{
 		
-		private int TOTALPRICE;
+		private double TOTALPRICE;
 		public string CurrentEventID;
 		public string CurrentEventName;
 		public string CurrentEventDate = "";
@@ -1722,6 +1722,7 @@ namespace TICKETBOX
 			if (frmCASH.COMPLETE) {
 				PRINTRECIEPT("CASH");
 			}
+			frmCASH.Dispose();
 		}
 		
 		private string SAVEORDER(string paymentType)
@@ -1841,7 +1842,7 @@ namespace TICKETBOX
 			} else {
 				lbPRICE.Text = "$" + tp.ToString("##,###.00");
 			}
-			TOTALPRICE = (int) System.Math.Round(tp);
+			TOTALPRICE = tp;
 		}
 		
 		private void HIGHLIGHTPURCHASES(Color colr)
@@ -2006,6 +2007,7 @@ namespace TICKETBOX
 			if (frmEFTPOS.COMPLETE) {
 				PRINTRECIEPT("EFTPOS");
 			}
+			frmEFTPOS.Dispose();
 		}
 		
 		private void btEVENTSELECT_Click(object sender, System.EventArgs e)
@@ -2041,7 +2043,7 @@ namespace TICKETBOX
 		
 		private string GETTABTOTAL()
 		{
-			long totalr = 0;
+			double totalr = 0;
 			string[] s = Strings.Split(TextFile.TextIn(Global.DataDir + CurrentEventID + ".es"), "\r\n");
 			
 			string l = "";
@@ -2049,11 +2051,11 @@ namespace TICKETBOX
 				l = _l;
 				if ((l + "") != "") {
 					string[] p = Strings.Split(l, ",");
-					totalr = (int) System.Math.Round(totalr + double.Parse(p[37]));
+					totalr = totalr + double.Parse(p[37]);
 				}
 			}
 			
-			return "$ " + totalr + ".00";
+			return "$ " + totalr.ToString("0.00");
 		}
 		
 		internal virtual System.Windows.Forms.Panel pITEMSADDED {

@@ -17,11 +17,11 @@ namespace TICKETBOX
 			InitializeComponent();
 		}
 
-		public int TOTALPRICE;
+		public double TOTALPRICE;
 		public int CASH;
 		public bool COMPLETE;
 
-		public void SETUP(int price)
+		public void SETUP(double price)
 		{
 			TOTALPRICE = price;
 			lbTOTAL.Text = "TOTAL $" + TOTALPRICE;
@@ -45,7 +45,7 @@ namespace TICKETBOX
 			CASH = Conversions.ToInteger(Operators.AddObject(CASH, NewLateBinding.LateGet(sender, null, "tag", new object[] { }, null, null, null)));
 			lbCASH.Text = "CASH $" + CASH;
 
-			int CHANGE = 0;
+			double CHANGE = 0;
 			CHANGE = checked(CASH - TOTALPRICE);
 
 			if (CHANGE != 0)
@@ -61,6 +61,10 @@ namespace TICKETBOX
 					lbCHANGE.ForeColor = Color.LimeGreen;
 					lbCHANGE.Text = "CHANGE $" + CHANGE;
 				}
+			}
+			else
+			{
+				lbCHANGE.Text = "";
 			}
 
 		}

@@ -16,9 +16,9 @@ namespace TICKETBOX
 		}
 
 		public bool COMPLETE;
-		public int TOTALPRICE;
+		public double TOTALPRICE;
 
-		public void SETUP(int price)
+		public void SETUP(double price)
 		{
 			TOTALPRICE = price;
 			lbTOTAL.Text = "TOTAL $" + price;

@@ -431,9 +431,11 @@ namespace TICKETBOX
 
                 Size clientSize = Panel1.ClientSize;
                 bitmap = new Bitmap(clientSize.Width, clientSize.Height, graphics);
+                graphics.Dispose();
                 Graphics bitmapGraphics = Graphics.FromImage(bitmap);
                 Point location = PointToScreen(Panel1.Location);
                 bitmapGraphics.CopyFromScreen(location.X, location.Y, 0, 0, clientSize);
+                bitmapGraphics.Dispose();
 
                 PrintDialog1.PrinterSettings = PageSetupDialog1.PrinterSettings;
                 PrintDialog1.Document = PrintDocument1;
@@ -442,6 +444,7 @@ namespace TICKETBOX
                 PrintDocument1.PrinterSettings = PrintDialog1.PrinterSettings;
 
                 PrintDocument1.Print();
+                bitmap.Dispose();
             }
         }
 

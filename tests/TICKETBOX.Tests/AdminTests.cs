@@ -44,13 +44,15 @@ namespace TICKETBOX.Tests
 		[Fact]
 		public void PRINT_TOTALS_THE_SALES_OF_THE_DAY_AND_OF_THE_EVENT()
 		{
-			Form1 form = OPENEVENT();
+			Form1 form = OPENEVENT("2.50");
 			CLICK(form, "ITEM1");
 			CLICK(form, "ITEM1");
 			EFTPOSSALE(form);
 			CLICK(form, "ITEM2");
+			CLICK(form, "ITEM3");
 			ANSWER("FormCASH", f =>
 			{
+				CLICK(f, "b5");
 				CLICK(f, "b5");
 				CLICK(f, "btDONE");
 			});
@@ -58,7 +60,7 @@ namespace TICKETBOX.Tests
 			CLICK(form, "ITEM2");
 			CLICK(form, "btTAB");
 			string today = DateTime.Now.ToString("yyyyMMdd");
-			string[] totals = { "2 ADULT 40", "2 CHILD 10", "1 EFTPOS 40", "1 CASH 5", "1 ACCOUNT 5", "3 TOTAL 50" };
+			string[] totals = { "2 ADULT 40", "2 CHILD 10", "1 PROGRAM 2.5", "1 EFTPOS 40", "1 CASH 7.5", "1 ACCOUNT 5", "3 TOTAL 52.5" };
 
 			FormSETTINGS settings = OPENSETTINGS();
 			SELECTROW(settings, "DS", "salesID", today);

@@ -135,17 +135,17 @@ namespace TICKETBOX.Tests
 
 		protected const string EVENTID = "20270105093000";
 
-		// An event file as FormADMIN saves it: ADULT $20, CHILD $5 and a PROGRAM with no price.
-		protected static void SAVEEVENT(string id, string date, string name)
+		// An event file as FormADMIN saves it: ADULT $20, CHILD $5 and a PROGRAM with no price unless one is given.
+		protected static void SAVEEVENT(string id, string date, string name, string programPrice = "")
 		{
 			TextFile.TextOut("EVENTDATE==>" + date + "|EVENTNAME==>" + name + "|EVENTTITLE==>NORTHFIELD ARENA|EVENTHEADER==>WELCOME|EVENTFOOTER==>NO REFUNDS|"
-				+ "ITEM01==>ADULT|PRICE01==>20|ITEM02==>CHILD|PRICE02==>5|ITEM03==>PROGRAM|PRICE03==>|", Global.DataDir + id + ".ev");
+				+ "ITEM01==>ADULT|PRICE01==>20|ITEM02==>CHILD|PRICE02==>5|ITEM03==>PROGRAM|PRICE03==>" + programPrice + "|", Global.DataDir + id + ".ev");
 		}
 
 		// Form1 with the event SUMMER FAIR chosen through SELECT AN EVENT.
-		protected static Form1 OPENEVENT()
+		protected static Form1 OPENEVENT(string programPrice = "")
 		{
-			SAVEEVENT(EVENTID, "05 Jan 2027", "SUMMER FAIR");
+			SAVEEVENT(EVENTID, "05 Jan 2027", "SUMMER FAIR", programPrice);
 			Form1 form = OPENFORM1();
 			SELECTEVENT(form, EVENTID);
 			return form;

@@ -47,7 +47,7 @@ namespace TICKETBOX.Tests
 			Assert.Empty(RECORDS(EVENTID + ".es"));
 			Assert.Equal("$25.00", TEXT(form, "lbPRICE"));
 
-			string total = null, cash = null, shortOf = null, change = null;
+			string total = null, cash = null, shortOf = null, exact = null, change = null;
 			Color shortColour = Color.Empty, changeColour = Color.Empty;
 			ANSWER("FormCASH", f =>
 			{
@@ -55,7 +55,9 @@ namespace TICKETBOX.Tests
 				CLICK(f, "b20");
 				shortOf = TEXT(f, "lbCHANGE");
 				shortColour = FIND<Label>(f, "lbCHANGE").ForeColor;
-				CLICK(f, "b10");
+				CLICK(f, "b5");
+				exact = TEXT(f, "lbCHANGE");
+				CLICK(f, "b5");
 				cash = TEXT(f, "lbCASH");
 				change = TEXT(f, "lbCHANGE");
 				changeColour = FIND<Label>(f, "lbCHANGE").ForeColor;
@@ -66,6 +68,7 @@ namespace TICKETBOX.Tests
 			Assert.Equal("TOTAL $25", total);
 			Assert.Equal("SHORT $5", shortOf);
 			Assert.Equal(Color.Red, shortColour);
+			Assert.Equal("", exact);
 			Assert.Equal("CASH $30", cash);
 			Assert.Equal("CHANGE $5", change);
 			Assert.Equal(Color.LimeGreen, changeColour);
@@ -75,6 +78,24 @@ namespace TICKETBOX.Tests
 			Assert.Equal("25", sale[37]);
 			Assert.Equal("$0.00", TEXT(form, "lbPRICE"));
 			Assert.Equal("0", TEXT(form, "tot1"));
+
+			// An order with cents is charged and saved with its cents.
+			SAVEEVENT(EVENTID, "05 Jan 2027", "SUMMER FAIR", "2.50");
+			SELECTEVENT(form, EVENTID);
+			CLICK(form, "ITEM2");
+			CLICK(form, "ITEM3");
+			ANSWER("FormCASH", f =>
+			{
+				total = TEXT(f, "lbTOTAL");
+				CLICK(f, "b5");
+				shortOf = TEXT(f, "lbCHANGE");
+				CLICK(f, "b5");
+				change = TEXT(f, "lbCHANGE");
+				CLICK(f, "btDONE");
+			});
+			CLICK(form, "btCASH");
+			Assert.Equal(new[] { "TOTAL $7.5", "SHORT $2.5", "CHANGE $2.5" }, new[] { total, shortOf, change });
+			Assert.Equal("7.5", RECORDS(EVENTID + ".es").Last().Split(',')[37]);
 		}
 
 		[Fact]
@@ -99,7 +120,7 @@ namespace TICKETBOX.Tests
 		[Fact]
 		public void TAB_WITH_NO_ITEMS_SAVES_NOTHING_AND_TAB_SALES_ADD_UP_TO_THE_ACCOUNT_TOTAL()
 		{
-			Form1 form = OPENEVENT();
+			Form1 form = OPENEVENT("2.50");
 			CLICK(form, "btTAB");
 			Assert.Empty(RECORDS(EVENTID + ".es"));
 			Assert.Equal("ACCOUNT TOTAL\r\nSUMMER FAIR\r\n\r\n$ 0.00", TEXT(form, "lbTAB"));
@@ -109,7 +130,10 @@ namespace TICKETBOX.Tests
 			CLICK(form, "ITEM2");
 			CLICK(form, "btTAB");
 			Assert.Equal("ACCOUNT TOTAL\r\nSUMMER FAIR\r\n\r\n$ 25.00", TEXT(form, "lbTAB"));
-			Assert.Equal(new[] { "TAB", "TAB" }, RECORDS(EVENTID + ".es").Select(r => r.Split(',')[6]));
+			CLICK(form, "ITEM3");
+			CLICK(form, "btTAB");
+			Assert.Equal("ACCOUNT TOTAL\r\nSUMMER FAIR\r\n\r\n$ 27.50", TEXT(form, "lbTAB"));
+			Assert.Equal(new[] { "TAB", "TAB", "TAB" }, RECORDS(EVENTID + ".es").Select(r => r.Split(',')[6]));
 			Assert.Equal("$0.00", TEXT(form, "lbPRICE"));
 		}
 

@@ -140,7 +140,8 @@ namespace TICKETBOX
         {
             sales sale1 = default(sales), sale2 = default(sales), sale3 = default(sales), sale4 = default(sales), sale5 = default(sales);
             sales sale6 = default(sales), sale7 = default(sales), sale8 = default(sales), sale9 = default(sales), sale10 = default(sales);
-            int taken = 0, cash = 0, acc = 0, qt = 0, cu = 0, ac = 0, all = 0, r = 0;
+            double taken = 0, cash = 0, acc = 0, all = 0;
+            int qt = 0, cu = 0, ac = 0, r = 0;
             string txt = "";
             string ss;
             if (eventSales)
@@ -169,48 +170,48 @@ namespace TICKETBOX
                     string[] cl = Strings.Split(ss, ",");
                     sale1.quantity = checked((int)Math.Round(sale1.quantity + Conversions.ToDouble(cl[7])));
                     sale1.name = cl[8];
-                    sale1.income = checked((int)Math.Round(sale1.income + Conversions.ToDouble(cl[9])));
+                    sale1.income = sale1.income + Conversions.ToDouble(cl[9]);
                     sale2.quantity = checked((int)Math.Round(sale2.quantity + Conversions.ToDouble(cl[10])));
                     sale2.name = cl[11];
-                    sale2.income = checked((int)Math.Round(sale2.income + Conversions.ToDouble(cl[12])));
+                    sale2.income = sale2.income + Conversions.ToDouble(cl[12]);
                     sale3.quantity = checked((int)Math.Round(sale3.quantity + Conversions.ToDouble(cl[13])));
                     sale3.name = cl[14];
-                    sale3.income = checked((int)Math.Round(sale3.income + Conversions.ToDouble(cl[15])));
+                    sale3.income = sale3.income + Conversions.ToDouble(cl[15]);
                     sale4.quantity = checked((int)Math.Round(sale4.quantity + Conversions.ToDouble(cl[16])));
                     sale4.name = cl[17];
-                    sale4.income = checked((int)Math.Round(sale4.income + Conversions.ToDouble(cl[18])));
+                    sale4.income = sale4.income + Conversions.ToDouble(cl[18]);
                     sale5.quantity = checked((int)Math.Round(sale5.quantity + Conversions.ToDouble(cl[19])));
                     sale5.name = cl[20];
-                    sale5.income = checked((int)Math.Round(sale5.income + Conversions.ToDouble(cl[21])));
+                    sale5.income = sale5.income + Conversions.ToDouble(cl[21]);
                     sale6.quantity = checked((int)Math.Round(sale6.quantity + Conversions.ToDouble(cl[22])));
                     sale6.name = cl[23];
-                    sale6.income = checked((int)Math.Round(sale6.income + Conversions.ToDouble(cl[24])));
+                    sale6.income = sale6.income + Conversions.ToDouble(cl[24]);
                     sale7.quantity = checked((int)Math.Round(sale7.quantity + Conversions.ToDouble(cl[25])));
                     sale7.name = cl[26];
-                    sale7.income = checked((int)Math.Round(sale7.income + Conversions.ToDouble(cl[27])));
+                    sale7.income = sale7.income + Conversions.ToDouble(cl[27]);
                     sale8.quantity = checked((int)Math.Round(sale8.quantity + Conversions.ToDouble(cl[28])));
                     sale8.name = cl[29];
-                    sale8.income = checked((int)Math.Round(sale8.income + Conversions.ToDouble(cl[30])));
+                    sale8.income = sale8.income + Conversions.ToDouble(cl[30]);
                     sale9.quantity = checked((int)Math.Round(sale9.quantity + Conversions.ToDouble(cl[31])));
                     sale9.name = cl[32];
-                    sale9.income = checked((int)Math.Round(sale9.income + Conversions.ToDouble(cl[33])));
+                    sale9.income = sale9.income + Conversions.ToDouble(cl[33]);
                     sale10.quantity = checked((int)Math.Round(sale10.quantity + Conversions.ToDouble(cl[34])));
                     sale10.name = cl[35];
-                    sale10.income = checked((int)Math.Round(sale10.income + Conversions.ToDouble(cl[36])));
-                    all = checked((int)Math.Round(all + Conversions.ToDouble(cl[37])));
+                    sale10.income = sale10.income + Conversions.ToDouble(cl[36]);
+                    all = all + Conversions.ToDouble(cl[37]);
                     if (Operators.CompareString(cl[6], "CASH", false) == 0)
                     {
-                        cash = checked((int)Math.Round(cash + Conversions.ToDouble(cl[37])));
+                        cash = cash + Conversions.ToDouble(cl[37]);
                         cu = checked(cu + 1);
                     }
                     else if (Operators.CompareString(cl[6], "EFTPOS", false) == 0)
                     {
-                        taken = checked((int)Math.Round(taken + Conversions.ToDouble(cl[37])));
+                        taken = taken + Conversions.ToDouble(cl[37]);
                         qt = checked(qt + 1);
                     }
                     else
                     {
-                        acc = checked((int)Math.Round(acc + Conversions.ToDouble(cl[37])));
+                        acc = acc + Conversions.ToDouble(cl[37]);
                         ac = checked(ac + 1);
                     }
                     r = checked(r + 1);
@@ -267,15 +268,19 @@ namespace TICKETBOX
             Graphics g = panel.CreateGraphics();
             Size size = PanelRESULT.ClientSize;
             bitmap = new Bitmap(size.Width, size.Height, g);
+            g.Dispose();
             g = Graphics.FromImage(bitmap);
             Point panelloc = this.PointToScreen(PanelRESULT.Location);
             g.CopyFromScreen(panelloc.X, panelloc.Y, 0, 0, size);
+            g.Dispose();
             PrintDialog1.PrinterSettings = PageSetupDialog1.PrinterSettings;
             PrintDialog1.Document = PrintDocument1;
             PrintDialog1.AllowSelection = false;
             PrintDialog1.AllowSomePages = false;
             PrintDocument1.PrinterSettings = PrintDialog1.PrinterSettings;
             PrintDocument1.Print();
+            bitmap.Dispose();
+            panel.Dispose();
             Application.DoEvents();
             PanelRESULT.Visible = false;
         }
@@ -426,7 +431,7 @@ namespace TICKETBOX
         {
             public int quantity;
             public string name;
-            public int income;
+            public double income;
         }
     }
 }
