@@ -29,12 +29,12 @@ namespace TICKETBOX
             this.EventDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EventName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PanelFOOTER = new System.Windows.Forms.Panel();
-            this.Button1 = new System.Windows.Forms.Button();
+            this.btEVENTEXPORT = new System.Windows.Forms.Button();
             this.btEVENTPRINT = new System.Windows.Forms.Button();
             this.btDELETE = new System.Windows.Forms.Button();
             this.btEDIT = new System.Windows.Forms.Button();
             this.Panel1 = new System.Windows.Forms.Panel();
-            this.Button2 = new System.Windows.Forms.Button();
+            this.btEXPORT = new System.Windows.Forms.Button();
             this.btPRINT = new System.Windows.Forms.Button();
             this.btEXIT = new System.Windows.Forms.Button();
             this.Label2 = new System.Windows.Forms.Label();
@@ -173,7 +173,7 @@ namespace TICKETBOX
             // 
             // PanelFOOTER
             // 
-            this.PanelFOOTER.Controls.Add(this.Button1);
+            this.PanelFOOTER.Controls.Add(this.btEVENTEXPORT);
             this.PanelFOOTER.Controls.Add(this.btEVENTPRINT);
             this.PanelFOOTER.Controls.Add(this.btDELETE);
             this.PanelFOOTER.Controls.Add(this.btEDIT);
@@ -182,20 +182,20 @@ namespace TICKETBOX
             this.PanelFOOTER.Size = new System.Drawing.Size(480, 64);
             this.PanelFOOTER.TabIndex = 22;
             // 
-            // Button1
+            // btEVENTEXPORT
             // 
-            this.Button1.BackColor = System.Drawing.Color.Blue;
-            this.Button1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold);
-            this.Button1.ForeColor = System.Drawing.Color.White;
-            this.Button1.Location = new System.Drawing.Point(360, 0);
-            this.Button1.Name = "Button1";
-            this.Button1.Size = new System.Drawing.Size(120, 64);
-            this.Button1.TabIndex = 16;
-            this.Button1.Text = "EXPORT";
-            this.Button1.UseVisualStyleBackColor = false;
-            this.Button1.Click += new System.EventHandler(this.Button1_Click);
+            this.btEVENTEXPORT.BackColor = System.Drawing.Color.Blue;
+            this.btEVENTEXPORT.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btEVENTEXPORT.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btEVENTEXPORT.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold);
+            this.btEVENTEXPORT.ForeColor = System.Drawing.Color.White;
+            this.btEVENTEXPORT.Location = new System.Drawing.Point(360, 0);
+            this.btEVENTEXPORT.Name = "btEVENTEXPORT";
+            this.btEVENTEXPORT.Size = new System.Drawing.Size(120, 64);
+            this.btEVENTEXPORT.TabIndex = 16;
+            this.btEVENTEXPORT.Text = "EXPORT";
+            this.btEVENTEXPORT.UseVisualStyleBackColor = false;
+            this.btEVENTEXPORT.Click += new System.EventHandler(this.btEVENTEXPORT_Click);
             // 
             // btEVENTPRINT
             // 
@@ -244,7 +244,7 @@ namespace TICKETBOX
             // 
             // Panel1
             // 
-            this.Panel1.Controls.Add(this.Button2);
+            this.Panel1.Controls.Add(this.btEXPORT);
             this.Panel1.Controls.Add(this.btPRINT);
             this.Panel1.Controls.Add(this.btEXIT);
             this.Panel1.Location = new System.Drawing.Point(593, 669);
@@ -252,20 +252,20 @@ namespace TICKETBOX
             this.Panel1.Size = new System.Drawing.Size(360, 64);
             this.Panel1.TabIndex = 23;
             // 
-            // Button2
+            // btEXPORT
             // 
-            this.Button2.BackColor = System.Drawing.Color.Blue;
-            this.Button2.Dock = System.Windows.Forms.DockStyle.Right;
-            this.Button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold);
-            this.Button2.ForeColor = System.Drawing.Color.White;
-            this.Button2.Location = new System.Drawing.Point(120, 0);
-            this.Button2.Name = "Button2";
-            this.Button2.Size = new System.Drawing.Size(120, 64);
-            this.Button2.TabIndex = 16;
-            this.Button2.Text = "EXPORT";
-            this.Button2.UseVisualStyleBackColor = false;
-            this.Button2.Click += new System.EventHandler(this.Button2_Click);
+            this.btEXPORT.BackColor = System.Drawing.Color.Blue;
+            this.btEXPORT.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btEXPORT.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btEXPORT.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold);
+            this.btEXPORT.ForeColor = System.Drawing.Color.White;
+            this.btEXPORT.Location = new System.Drawing.Point(120, 0);
+            this.btEXPORT.Name = "btEXPORT";
+            this.btEXPORT.Size = new System.Drawing.Size(120, 64);
+            this.btEXPORT.TabIndex = 16;
+            this.btEXPORT.Text = "EXPORT";
+            this.btEXPORT.UseVisualStyleBackColor = false;
+            this.btEXPORT.Click += new System.EventHandler(this.btEXPORT_Click);
             // 
             // btPRINT
             // 
@@ -759,11 +759,11 @@ namespace TICKETBOX
         internal System.Windows.Forms.DataGridView EV;
         private System.Windows.Forms.Panel PanelFOOTER;
         private System.Windows.Forms.Button btEDIT;
-        private System.Windows.Forms.Button Button1;
+        private System.Windows.Forms.Button btEVENTEXPORT;
         private System.Windows.Forms.Button btEVENTPRINT;
         private System.Windows.Forms.Panel Panel1;
         private System.Windows.Forms.Button btEXIT;
-        private System.Windows.Forms.Button Button2;
+        private System.Windows.Forms.Button btEXPORT;
         private System.Windows.Forms.Button btPRINT;
         private System.Windows.Forms.Label Label2;
         private System.Windows.Forms.Panel Panel15;

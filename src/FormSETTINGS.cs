@@ -292,7 +292,7 @@ namespace TICKETBOX
             e.Graphics.DrawImage(bitmap, 0, 0);
         }
 
-        private void Button2_Click(object sender, EventArgs e)
+        private void btEXPORT_Click(object sender, EventArgs e)
         {
             if (DS.SelectedRows.Count > 0)
             {
@@ -301,7 +301,7 @@ namespace TICKETBOX
             }
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void btEVENTEXPORT_Click(object sender, EventArgs e)
         {
             if (EV.SelectedRows.Count > 0)
             {

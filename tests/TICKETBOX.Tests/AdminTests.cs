@@ -96,7 +96,7 @@ namespace TICKETBOX.Tests
 			CLICK(form, "btTAB");
 			FormSETTINGS settings = OPENSETTINGS();
 			SELECTROW(settings, "DS", "salesID", DateTime.Now.ToString("yyyyMMdd"));
-			EXPORT(settings, "Button2", csv);
+			EXPORT(settings, "btEXPORT", csv);
 			Assert.Equal(RECORDS(EVENTID + ".es"), RECORDS("sales.csv"));
 			Assert.Equal(new[] { csv, "1", "1", "0" }, new[] { TEXT(settings, "lbFN"), TEXT(settings, "lbTO"), TEXT(settings, "lbAD"), TEXT(settings, "lbAE") });
 			CLICK(settings, "btOK");
@@ -104,7 +104,7 @@ namespace TICKETBOX.Tests
 			CLICK(form, "ITEM2");
 			CLICK(form, "btTAB");
 			SELECTROW(settings, "EV", "ID", EVENTID);
-			EXPORT(settings, "Button1", csv);
+			EXPORT(settings, "btEVENTEXPORT", csv);
 			Assert.Equal(RECORDS(EVENTID + ".es"), RECORDS("sales.csv"));
 			Assert.Equal(new[] { "2", "1", "1" }, new[] { TEXT(settings, "lbTO"), TEXT(settings, "lbAD"), TEXT(settings, "lbAE") });
 			Assert.True(FIND<Panel>(settings, "pEXPORTRESULT").Visible);
