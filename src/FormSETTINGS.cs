@@ -140,10 +140,9 @@ namespace TICKETBOX
         {
             sales sale1 = default(sales), sale2 = default(sales), sale3 = default(sales), sale4 = default(sales), sale5 = default(sales);
             sales sale6 = default(sales), sale7 = default(sales), sale8 = default(sales), sale9 = default(sales), sale10 = default(sales);
-            double taken = 0, cash = 0, acc = 0, all = 0;
-            int qt = 0, cu = 0, ac = 0, r = 0;
+            double eftpos = 0, cash = 0, account = 0, total = 0;
+            int eftposCount = 0, cashCount = 0, accountCount = 0, totalCount = 0;
             string txt = "";
-            string ss;
             if (eventSales)
             {
                 txt = TextFile.TextIn(Global.DataDir + id + ".es");
@@ -160,14 +159,12 @@ namespace TICKETBOX
                 lbDATE.Text = d.ToString("dd MMM yyyy");
                 lbEVENT.Text = "TOTAL SALES";
             }
-            string[] row = Strings.Split(txt, "\r\n");
-            ss = "";
-            foreach (string line in row)
+            string[] lines = Strings.Split(txt, "\r\n");
+            foreach (string line in lines)
             {
-                ss = line;
-                if (Operators.CompareString(ss, "", false) != 0)
+                if (Operators.CompareString(line, "", false) != 0)
                 {
-                    string[] cl = Strings.Split(ss, ",");
+                    string[] cl = Strings.Split(line, ",");
                     sale1.quantity = checked((int)Math.Round(sale1.quantity + Conversions.ToDouble(cl[7])));
                     sale1.name = cl[8];
                     sale1.income = sale1.income + Conversions.ToDouble(cl[9]);
@@ -198,23 +195,23 @@ namespace TICKETBOX
                     sale10.quantity = checked((int)Math.Round(sale10.quantity + Conversions.ToDouble(cl[34])));
                     sale10.name = cl[35];
                     sale10.income = sale10.income + Conversions.ToDouble(cl[36]);
-                    all = all + Conversions.ToDouble(cl[37]);
+                    total = total + Conversions.ToDouble(cl[37]);
                     if (Operators.CompareString(cl[6], "CASH", false) == 0)
                     {
                         cash = cash + Conversions.ToDouble(cl[37]);
-                        cu = checked(cu + 1);
+                        cashCount = checked(cashCount + 1);
                     }
                     else if (Operators.CompareString(cl[6], "EFTPOS", false) == 0)
                     {
-                        taken = taken + Conversions.ToDouble(cl[37]);
-                        qt = checked(qt + 1);
+                        eftpos = eftpos + Conversions.ToDouble(cl[37]);
+                        eftposCount = checked(eftposCount + 1);
                     }
                     else
                     {
-                        acc = acc + Conversions.ToDouble(cl[37]);
-                        ac = checked(ac + 1);
+                        account = account + Conversions.ToDouble(cl[37]);
+                        accountCount = checked(accountCount + 1);
                     }
-                    r = checked(r + 1);
+                    totalCount = checked(totalCount + 1);
                 }
             }
 
@@ -234,10 +231,10 @@ namespace TICKETBOX
             DG.Rows.Add(new object[] { sale10.quantity, sale10.name, sale10.income });
 
             DG.Rows.Add(new object[] { "", "", "" });
-            DG.Rows.Add(new object[] { qt, "EFTPOS", taken });
-            DG.Rows.Add(new object[] { cu, "CASH", cash });
-            DG.Rows.Add(new object[] { ac, "ACCOUNT", acc });
-            DG.Rows.Add(new object[] { r, "TOTAL", all });
+            DG.Rows.Add(new object[] { eftposCount, "EFTPOS", eftpos });
+            DG.Rows.Add(new object[] { cashCount, "CASH", cash });
+            DG.Rows.Add(new object[] { accountCount, "ACCOUNT", account });
+            DG.Rows.Add(new object[] { totalCount, "TOTAL", total });
 
             ResizeView();
             Application.DoEvents();
