@@ -307,9 +307,9 @@ namespace TICKETBOX
             }
         }
 
-        private void SAVECSV(object fileName)
+        private void SAVECSV(string fileName)
         {
-            int added = 0, tobeAdded = 0, TOTAL = 0;
+            int existing = 0, tobeAdded = 0, TOTAL = 0;
             if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
             var FN = SaveFileDialog1.FileName;
@@ -325,30 +325,30 @@ namespace TICKETBOX
             }
             string[] currCsv = Strings.Split(oldCsv, "\r\n");
             Collection idList = new Collection();
-            foreach (string cl in currCsv)
+            foreach (string line in currCsv)
             {
-                string[] lin = Strings.Split(cl, ",");
-                if (Operators.CompareString(lin[0], "", false) != 0)
+                string[] cl = Strings.Split(line, ",");
+                if (Operators.CompareString(cl[0], "", false) != 0)
                 {
-                    idList.Add(lin[0]);
+                    idList.Add(cl[0]);
                 }
             }
 
-            string[] srcCsv = Strings.Split(TextFile.TextIn(Conversions.ToString(Operators.ConcatenateObject(Global.DataDir, fileName))), "\r\n");
+            string[] srcCsv = Strings.Split(TextFile.TextIn(Global.DataDir + fileName), "\r\n");
 
-            foreach (string cl in srcCsv)
+            foreach (string line in srcCsv)
             {
-                string[] lin = Strings.Split(cl, ",");
-                if (Operators.CompareString(lin[0], "", false) != 0)
+                string[] cl = Strings.Split(line, ",");
+                if (Operators.CompareString(cl[0], "", false) != 0)
                 {
-                    if (Conversions.ToBoolean(FindMatch(idList, lin[0])))
+                    if (FindMatch(idList, cl[0]))
                     {
-                        added = checked(added + 1);
+                        existing = checked(existing + 1);
                     }
                     else
                     {
                         tobeAdded = checked(tobeAdded + 1);
-                        TextFile.TextOut(cl, FN, true);
+                        TextFile.TextOut(line, FN, true);
                     }
                     TOTAL = checked(TOTAL + 1);
                 }
@@ -356,11 +356,11 @@ namespace TICKETBOX
             lbFN.Text = FN;
             lbTO.Text = Conversions.ToString(TOTAL);
             lbAD.Text = Conversions.ToString(tobeAdded);
-            lbAE.Text = Conversions.ToString(added);
+            lbAE.Text = Conversions.ToString(existing);
             pEXPORTRESULT.Visible = true;
         }
 
-        private object FindMatch(Collection idList, string id)
+        private bool FindMatch(Collection idList, string id)
         {
             foreach (object item in idList)
             {

@@ -30,10 +30,6 @@ namespace Microsoft.VisualBasic.CompilerServices {
         public static DateTime ToDate(string Value) {
             return DateTime.Parse(Value, CultureInfo.CurrentCulture);
         }
-
-        public static bool ToBoolean(object Value) {
-            return Convert.ToBoolean(Value, CultureInfo.CurrentCulture);
-        }
     }
 
     public static class Operators {
@@ -57,10 +53,6 @@ namespace Microsoft.VisualBasic.CompilerServices {
                 return CompareString(Conversions.ToString(Left), Conversions.ToString(Right), TextCompare) == 0;
             }
             return Conversions.ToDouble(Left) == Conversions.ToDouble(Right);
-        }
-
-        public static object ConcatenateObject(object Left, object Right) {
-            return Conversions.ToString(Left) + Conversions.ToString(Right);
         }
     }
 
