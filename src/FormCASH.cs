@@ -46,13 +46,13 @@ namespace TICKETBOX
 			lbCASH.Text = "CASH $" + CASH;
 
 			double CHANGE = 0;
-			CHANGE = checked(CASH - TOTALPRICE);
+			CHANGE = CASH - TOTALPRICE;
 
 			if (CHANGE != 0)
 			{
 				if (CHANGE < 0)
 				{
-					CHANGE = checked(TOTALPRICE - CASH);
+					CHANGE = TOTALPRICE - CASH;
 					lbCHANGE.ForeColor = Color.Red;
 					lbCHANGE.Text = "SHORT $" + CHANGE;
 				}
