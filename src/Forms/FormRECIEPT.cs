@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Printing;
@@ -408,7 +407,7 @@ namespace TICKETBOX
         private void ResizeView()
         {
             int height = 10;
-            foreach (DataGridViewRow row in (IEnumerable)DG.Rows)
+            foreach (DataGridViewRow row in DG.Rows)
             {
                 height += row.Height;
             }
@@ -425,9 +424,9 @@ namespace TICKETBOX
                 PageSetupDialog1.Document = PrintDocument1;
                 PageSetupDialog1.AllowPrinter = true;
                 PageSetupDialog1.AllowPaper = false;
-                var refTemp = new System.Windows.Forms.Panel();
-                Controls.Add(refTemp);
-                Graphics graphics = refTemp.CreateGraphics();
+                var panel = new System.Windows.Forms.Panel();
+                Controls.Add(panel);
+                Graphics graphics = panel.CreateGraphics();
 
                 Size clientSize = Panel1.ClientSize;
                 bitmap = new Bitmap(clientSize.Width, clientSize.Height, graphics);
