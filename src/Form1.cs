@@ -1401,7 +1401,7 @@ namespace TICKETBOX
 				lb1.Text = TextFile.getvalue(EventData, "ITEM01");
 				
 				if ((TextFile.getvalue(EventData, "PRICE01") + "") == "") {
-					tot1.Tag = double.Parse(Conversions.ToString(0));
+					tot1.Tag = 0d;
 				} else {
 					tot1.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE01"));
 				}
@@ -1416,7 +1416,7 @@ namespace TICKETBOX
 				lb2.Text = TextFile.getvalue(EventData, "ITEM02");
 				
 				if ((TextFile.getvalue(EventData, "PRICE02") + "") == "") {
-					tot2.Tag = double.Parse(Conversions.ToString(0));
+					tot2.Tag = 0d;
 				} else {
 					tot2.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE02"));
 				}
@@ -1431,7 +1431,7 @@ namespace TICKETBOX
 				lb3.Text = TextFile.getvalue(EventData, "ITEM03");
 				
 				if ((TextFile.getvalue(EventData, "PRICE03") + "") == "") {
-					tot3.Tag = double.Parse(Conversions.ToString(0));
+					tot3.Tag = 0d;
 				} else {
 					tot3.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE03"));
 				}
@@ -1446,7 +1446,7 @@ namespace TICKETBOX
 				lb4.Text = TextFile.getvalue(EventData, "ITEM04");
 				
 				if ((TextFile.getvalue(EventData, "PRICE04") + "") == "") {
-					tot4.Tag = double.Parse(Conversions.ToString(0));
+					tot4.Tag = 0d;
 				} else {
 					tot4.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE04"));
 				}
@@ -1461,7 +1461,7 @@ namespace TICKETBOX
 				lb5.Text = TextFile.getvalue(EventData, "ITEM05");
 				
 				if ((TextFile.getvalue(EventData, "PRICE05") + "") == "") {
-					tot5.Tag = double.Parse(Conversions.ToString(0));
+					tot5.Tag = 0d;
 				} else {
 					tot5.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE05"));
 				}
@@ -1476,7 +1476,7 @@ namespace TICKETBOX
 				lb6.Text = TextFile.getvalue(EventData, "ITEM06");
 				
 				if ((TextFile.getvalue(EventData, "PRICE06") + "") == "") {
-					tot6.Tag = double.Parse(Conversions.ToString(0));
+					tot6.Tag = 0d;
 				} else {
 					tot6.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE06"));
 				}
@@ -1491,7 +1491,7 @@ namespace TICKETBOX
 				lb7.Text = TextFile.getvalue(EventData, "ITEM07");
 				
 				if ((TextFile.getvalue(EventData, "PRICE07") + "") == "") {
-					tot7.Tag = double.Parse(Conversions.ToString(0));
+					tot7.Tag = 0d;
 				} else {
 					tot7.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE07"));
 				}
@@ -1506,7 +1506,7 @@ namespace TICKETBOX
 				lb8.Text = TextFile.getvalue(EventData, "ITEM08");
 				
 				if ((TextFile.getvalue(EventData, "PRICE08") + "") == "") {
-					tot8.Tag = double.Parse(Conversions.ToString(0));
+					tot8.Tag = 0d;
 				} else {
 					tot8.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE08"));
 				}
@@ -1521,7 +1521,7 @@ namespace TICKETBOX
 				lb9.Text = TextFile.getvalue(EventData, "ITEM09");
 				
 				if ((TextFile.getvalue(EventData, "PRICE09") + "") == "") {
-					tot9.Tag = double.Parse(Conversions.ToString(0));
+					tot9.Tag = 0d;
 				} else {
 					tot9.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE09"));
 				}
@@ -1536,7 +1536,7 @@ namespace TICKETBOX
 				lb10.Text = TextFile.getvalue(EventData, "ITEM10");
 				
 				if ((TextFile.getvalue(EventData, "PRICE10") + "") == "") {
-					tot10.Tag = double.Parse(Conversions.ToString(0));
+					tot10.Tag = 0d;
 				} else {
 					tot10.Tag = double.Parse(TextFile.getvalue(EventData, "PRICE10"));
 				}
@@ -2046,9 +2046,7 @@ namespace TICKETBOX
 			double totalr = 0;
 			string[] s = Strings.Split(TextFile.TextIn(Global.DataDir + CurrentEventID + ".es"), "\r\n");
 			
-			string l = "";
-			foreach (string _l in s) {
-				l = _l;
+			foreach (string l in s) {
 				if ((l + "") != "") {
 					string[] p = Strings.Split(l, ",");
 					totalr = totalr + double.Parse(p[37]);
