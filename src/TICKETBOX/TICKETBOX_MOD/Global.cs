@@ -8,7 +8,6 @@ namespace TICKETBOX {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         public static bool ConnectToDatabase(ref System.Data.OleDb.OleDbConnection dbconnection) {
-            bool functionReturnValue = false;
             string mdbpath = Application.StartupPath + "\\Directory.dbl";
             string dbloc = null;
             try {
@@ -29,15 +28,14 @@ namespace TICKETBOX {
             try {
                 dbconnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.oledb.4.0;User ID=Admin;Data Source=" + dbloc);
                 dbconnection.Open();
-                functionReturnValue = true;
+                return true;
             } catch (Exception e) {
-                functionReturnValue = false;
                 if (Microsoft.VisualBasic.Interaction.MsgBox("Database failed to open.\rClick 'Retry' to try again.\r\rTry Deleting all instances of Database.dbl\rand Restart the Application", Microsoft.VisualBasic.MsgBoxStyle.OkCancel | Microsoft.VisualBasic.MsgBoxStyle.YesNo | Microsoft.VisualBasic.MsgBoxStyle.Critical, "Critical Error") == Microsoft.VisualBasic.MsgBoxResult.Cancel) {
                     Environment.Exit(0);
                 }
             }
 
-            return functionReturnValue;
+            return false;
         }
     }
 }

@@ -11,7 +11,6 @@ namespace TICKETBOX {
         }
 
         public static string REG_Read_Value(string name) {
-            string functionReturnValue = null;
             Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\" + Application.ProductName, true);
             string value = "";
             try {
@@ -20,8 +19,7 @@ namespace TICKETBOX {
             } catch (Exception e) {
                 value = "";
             }
-            functionReturnValue = value;
-            return functionReturnValue;
+            return value;
         }
 
         public static void REG_Write_Value(string name, string value) {
@@ -33,7 +31,6 @@ namespace TICKETBOX {
         }
 
         public static bool REG_Allowed_NetworkLocation(string RemoteMachine) {
-            bool functionReturnValue = false;
             string regSelectString = "Software\\Microsoft\\Windows\\currentVersion\\Internet Settings\\ZoneMap\\Domains";
             Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(regSelectString + "\\" + RemoteMachine, true);
 
@@ -47,8 +44,7 @@ namespace TICKETBOX {
                 key.SetValue("file", 1);
             }
             key.Close();
-            functionReturnValue = (keyval != 0);
-            return functionReturnValue;
+            return keyval != 0;
         }
 
         public static void REG_Add_VideoImage(string KeyName, string value) {
@@ -62,7 +58,6 @@ namespace TICKETBOX {
         }
 
         public static Microsoft.VisualBasic.Collection REG_Get_VideoImages() {
-            Microsoft.VisualBasic.Collection functionReturnValue = null;
             Microsoft.VisualBasic.Collection output = new Microsoft.VisualBasic.Collection();
             try {
                 Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\" + Application.ProductName + "\\VideoImages", true);
@@ -73,12 +68,10 @@ namespace TICKETBOX {
                 key2.Close();
             } catch (Exception e) {
             }
-            functionReturnValue = output;
-            return functionReturnValue;
+            return output;
         }
 
         public static string REG_Get_VideoImage(string name) {
-            string functionReturnValue = null;
             string title = "";
 
             Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\" + Application.ProductName + "\\VideoImages", true);
@@ -89,12 +82,10 @@ namespace TICKETBOX {
                 }
             }
             key2.Close();
-            functionReturnValue = title;
-            return functionReturnValue;
+            return title;
         }
 
         public static bool REG_Exists_VideoImages(string name) {
-            bool functionReturnValue = false;
             bool exists = false;
             Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\" + Application.ProductName + "\\VideoImages", true);
             try {
@@ -107,8 +98,7 @@ namespace TICKETBOX {
                 key2.Close();
             } catch (Exception e) {
             }
-            functionReturnValue = exists;
-            return functionReturnValue;
+            return exists;
         }
 
         public static void REG_Delete_VideoImages(string name) {

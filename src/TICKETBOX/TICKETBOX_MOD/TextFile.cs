@@ -8,17 +8,15 @@ using Microsoft.VisualBasic;
 namespace TICKETBOX {
     public static class TextFile {
         public static string LoadOverlaySetting(string SettingName) {
-            string functionReturnValue = null;
             string filepos = RegistryFunctions.REG_Read_Value("VIDEO_DATA_LOCATION") + "\\" + SettingName + ".cg";
             try {
                 StreamReader sr = new StreamReader(filepos);
                 string rValue = sr.ReadToEnd();
                 sr.Close();
-                functionReturnValue = rValue;
+                return rValue;
             } catch (Exception e) {
-                functionReturnValue = null;
+                return null;
             }
-            return functionReturnValue;
         }
 
         public static void SaveOverlaySetting(string SettingName, string value) {
@@ -33,7 +31,6 @@ namespace TICKETBOX {
         }
 
         public static string RemoveJunk(string str) {
-            string functionReturnValue = null;
             StringBuilder sb = new StringBuilder();
 
             foreach (char c in str) {
@@ -41,8 +38,7 @@ namespace TICKETBOX {
                     sb.Append(c);
                 }
             }
-            functionReturnValue = sb.ToString();
-            return functionReturnValue;
+            return sb.ToString();
         }
 
         public static object GetFileSize(string fname) {
@@ -71,7 +67,6 @@ namespace TICKETBOX {
         }
 
         public static Microsoft.VisualBasic.Collection CollectionIn(string filepos) {
-            Microsoft.VisualBasic.Collection functionReturnValue = null;
             Microsoft.VisualBasic.Collection outcol = new Microsoft.VisualBasic.Collection();
             try {
                 StreamReader reader = new StreamReader(filepos);
@@ -81,43 +76,36 @@ namespace TICKETBOX {
                 reader.Close();
             } catch (Exception e) {
             }
-            functionReturnValue = outcol;
-            return functionReturnValue;
+            return outcol;
         }
 
         public static string FileIn(string filepos) {
-            string functionReturnValue = null;
             try {
                 StreamReader reader = new StreamReader(filepos);
                 string outstr = reader.ReadToEnd();
                 reader.Close();
-                functionReturnValue = outstr;
+                return outstr;
             } catch (Exception e) {
-                functionReturnValue = "";
+                return "";
             }
-            return functionReturnValue;
         }
 
         public static string TextIn(string filepos) {
-            string functionReturnValue = null;
             try {
                 StreamReader reader = new StreamReader(filepos);
                 string outstr = reader.ReadToEnd();
                 reader.Close();
-                functionReturnValue = outstr;
+                return outstr;
             } catch (Exception e) {
-                functionReturnValue = "";
+                return "";
             }
-            return functionReturnValue;
         }
 
         public static string LayoutIn(string filepos) {
             StreamReader reader = new StreamReader(filepos);
-            string functionReturnValue = null;
             string rtext = reader.ReadToEnd();
             reader.Close();
-            functionReturnValue = rtext;
-            return functionReturnValue;
+            return rtext;
         }
 
         public static void PageOut(string TextLine, string filepos) {
@@ -169,14 +157,11 @@ namespace TICKETBOX {
         }
 
         public static string getvalue(string eventDetails, string valueName) {
-            string functionReturnValue = null;
-
             string[] cgname = Strings.Split(eventDetails, "|");
             foreach (string dt in cgname) {
                 string[] dcs = Strings.Split(dt, "==>");
                 if (dcs[0].ToUpper() == valueName.ToUpper()) {
-                    functionReturnValue = Strings.Trim(dcs[1]);
-                    return functionReturnValue;
+                    return Strings.Trim(dcs[1]);
                 }
             }
 
